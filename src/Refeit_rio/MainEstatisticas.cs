@@ -10,7 +10,6 @@ using QuabeLor.Business.SIGE3.Refeitorio;
 using QuabeLor.Data.Sige3;
 using QuabeLor.Business.Produtos;
 using QuabeLor.Business.Utilizadores;
-using QuabeLor.Forms.Sige3;
 
 namespace Refeitório
 {
@@ -101,8 +100,6 @@ namespace Refeitório
 
         public void Refresh()
         {
-            var stats = new List<Estatistica>();
-
             DateTime d = Sige3AppBase.Now.Date;
             RefeicaoEstatisticas2List res2l = new RefeicaoEstatisticas2List(Sige3AppBase.Database);
             res2l.SelectByDia(d, _parent.Periodo);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using QuabeLor.Forms;
 using QuabeLor.Strings;
-using QuabeLor.BuzinessRules;
 using QuabeLor.SIGE3.POS.App.Components;
 using QuabeLor.Business.Produtos.Refeicoes;
 

@@ -8,7 +8,6 @@ using QuabeLor.Business.Refeicoes;
 using QuabeLor.Business.Cartoes;
 using QuabeLor.Forms.Common;
 using QuabeLor.Strings;
-using Sige3.Resources;
 using QuabeLor.Business.Produtos.Refeicoes;
 using QuabeLor.Business.Utilizadores;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Sige3.Resources;
 using QuabeLor.Business;
 using QuabeLor.Forms;
 using QuabeLor.Business.Utilizadores;
@@ -95,7 +94,9 @@ namespace Refeitório
         private void MudarTurno(Object sender, Object tag)
         {
             Commands.RunTester();
-            
+            if (!MudarTurnoTest()) return;
+            sem_permissao_opcao = sem_permissao_opcao_escolhida.mudar_turno;
+            DialogResult = DialogResult.OK;
         }
 
         private bool MudarTurnoTest()
