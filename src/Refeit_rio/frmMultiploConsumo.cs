@@ -18,6 +18,7 @@ namespace Refeitório
             InitializeComponent();
 
             this.InitCommands();
+            this.CancelButton = botCancelar;
             this.rl = listaRefeicao;
             this.initGrid();
             // This must run after InitCommands and initGrid, so the enabled state of Mais and

@@ -56,6 +56,7 @@ namespace Refeitório
 			//
 			InitializeComponent();
             TranslatorActive1 = false;
+			KeyPreview = true;
 			display.Text="";
 			this.KeyPress += new KeyPressEventHandler (manual_KeyPress);
 			this.KeyDown += new KeyEventHandler(manual_KeyDown);

@@ -125,7 +125,8 @@ namespace QuabeLor.SIGE3.POS.App.Components
             col.Name = texto;
             col.ReadOnly = true;
             col.Visible = visible;
-            col.Width = width;
+            // .NET raises a width under MinimumWidth to it; Mono throws instead.
+            col.Width = System.Math.Max(width, col.MinimumWidth);
             // Copies the grid's default style so each column can change alignment without altering
             // the shared style.
             DataGridViewCellStyle style = new DataGridViewCellStyle(this.DefaultCellStyle);
@@ -140,7 +141,7 @@ namespace QuabeLor.SIGE3.POS.App.Components
             col.Name = texto;
             col.ReadOnly = true;
             col.Visible = visible;
-            col.Width = width;
+            col.Width = System.Math.Max(width, col.MinimumWidth);
             col.DataPropertyName = PropName;
             DataGridViewCellStyle style = new DataGridViewCellStyle(this.DefaultCellStyle);
             style.Alignment = this.ConvAlign(align);
