@@ -205,10 +205,13 @@ namespace QuabeLor.SIGE3.POS.App
         protected override void OnMouseDown(MouseEventArgs e)
         {
             clicou_rato = true;
+            int antes = indice;
             base.OnMouseDown(e);
             if (this.Rows.Count == 0)
                 return;
 
+            // Mono raises several SelectionChanged here, and the later ones move indice.
+            indice = antes;
             actualiza_posicao_rato(e.X, e.Y);
             move_cursor(_posicao_rato);
             activa_timer(true);
@@ -386,6 +389,13 @@ namespace QuabeLor.SIGE3.POS.App
                 }
                 else
                     muda_estado = true;
+
+            // Mono selects only the cell, and keeps the other rows, where .NET selects just its row.
+            if (clicou_botao)
+            {
+                ClearSelection();
+                this.Rows[indice].Selected = true;
+            }
 
             // Keeps a row selected when the tap cleared the selection.
             if (this.SelectedRows.Count == 0)
