@@ -10,7 +10,7 @@ namespace Refeitório.Tests
 {
     public class ManualTestes : Teste
     {
-        private static void Teclar(manual m, string digitos, bool processo = false)
+        internal static void Teclar(manual m, string digitos, bool processo = false)
         {
             if (processo)
                 Controlo<RadioButton>(m, "mioRDProcesso").Checked = true;
