@@ -211,8 +211,11 @@ namespace Refeitório
         internal void VendaRefeicao(object sender, object tag)
         {
             Utilizador ut = LerUtilizador();
-            if (ut != null)
-                Vender(ut);
+            if (ut == null)
+                return;
+            lblUtilizador.Text = ut.Nome;
+            lblResultado.Text = MioResources.VendaRefeicao;
+            Vender(ut);
         }
 
         /// <summary>Shows the diner's bookings from today on that still have meals to serve.</summary>

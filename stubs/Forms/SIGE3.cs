@@ -14,13 +14,14 @@ namespace QuabeLor.Forms.SIGE3
         {
             FormBorderStyle = FormBorderStyle.None;
             StartPosition = FormStartPosition.CenterScreen;
-            ClientSize = new Size(360, 120);
+            ClientSize = new Size(480, 280);
             TopMost = topMost;
             Controls.Add(new Label
             {
                 Text = "SIGE3 - " + aplicacao,
                 Font = new Font(Font.FontFamily, 20F, FontStyle.Bold),
-                Dock = DockStyle.Fill,
+                Dock = DockStyle.Top,
+                Height = 80,
                 TextAlign = ContentAlignment.MiddleCenter
             });
         }
