@@ -56,7 +56,8 @@ namespace QuabeLor.SIGE3.POS.App.Components
         /// </summary>
         void Gridx2_Scroll(object sender, ScrollEventArgs e)
         {
-            if (e.OldValue != 0)
+            // Mono also raises horizontal scrolls, with OldValue -1, when the current cell moves.
+            if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && e.OldValue != 0)
             {
                 if (Rows.Count > 0)
                 {
