@@ -51,4 +51,22 @@ namespace Refeitório.Tests
             return (T)form.Controls.Find(nome, true)[0];
         }
     }
+
+    /// <summary>Tests through the main screen, shown over the test's data.</summary>
+    public abstract class TesteMain : Teste, IDisposable
+    {
+        protected readonly frmmain form = new frmmain();
+        protected readonly DataGridView grid;
+
+        protected TesteMain()
+        {
+            form.Show();
+            grid = Controlo<DataGridView>(form, "gridEstatisticas");
+        }
+
+        public void Dispose()
+        {
+            form.Close();
+        }
+    }
 }

@@ -5,20 +5,8 @@ using Xunit;
 
 namespace Refeitório.Tests
 {
-    public class ConfigTestes : Teste, IDisposable
+    public class ConfigTestes : TesteMain
     {
-        private readonly frmmain form = new frmmain();
-
-        public ConfigTestes()
-        {
-            form.Show();
-        }
-
-        public void Dispose()
-        {
-            form.Close();
-        }
-
         [Fact]
         public void ConfigShowsTheSettingsAndSavesThemOnOkOnly()
         {
@@ -58,7 +46,7 @@ namespace Refeitório.Tests
         {
             Db.Refeitorio.Params.SemMarcacao = true;
             form.CartaoLido(2001);
-            Assert.Equal(new object[] { "Almoço", 1, 1, 0, 0 }, MainTestes.Linha(Controlo<DataGridView>(form, "gridEstatisticas"), 2));
+            Assert.Equal(new object[] { "Almoço", 1, 1, 0, 0 }, MainTestes.Linha(grid, 2));
 
             bool recusado = false;
             Quando<sem_permissao_opcoes>(f => { recusado = true; f.Close(); });

@@ -12,22 +12,8 @@ using Xunit;
 
 namespace Refeitório.Tests
 {
-    public class ConsumoTestes : Teste, IDisposable
+    public class ConsumoTestes : TesteMain
     {
-        private readonly frmmain form = new frmmain();
-        private readonly DataGridView grid;
-
-        public ConsumoTestes()
-        {
-            form.Show();
-            grid = Controlo<DataGridView>(form, "gridEstatisticas");
-        }
-
-        public void Dispose()
-        {
-            form.Close();
-        }
-
         [Fact]
         public void CardWithOneBookingIsServedOnceAndThenRefusedAlsoAfterRestart()
         {

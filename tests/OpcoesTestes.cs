@@ -11,26 +11,21 @@ using Xunit;
 
 namespace Refeitório.Tests
 {
-    public class OpcoesTestes : Teste, IDisposable
+    public class OpcoesTestes : TesteMain
     {
-        private readonly frmmain form = new frmmain();
-        private readonly DataGridView grid;
-
         public OpcoesTestes()
         {
-            form.Show();
-            grid = Controlo<DataGridView>(form, "gridEstatisticas");
             File.Delete(ImpressoraTicket.Ficheiro);
-        }
-
-        public void Dispose()
-        {
-            form.Close();
         }
 
         private static void Escolher(string botao)
         {
-            Quando<sem_permissao_opcoes>(f => Controlo<MioBotao>(f, botao).PerformClick());
+            Quando<sem_permissao_opcoes>(f =>
+            {
+                Controlo<MioBotao>(f, botao).PerformClick();
+                if (f.DialogResult != DialogResult.OK)
+                    f.Close();
+            });
         }
 
         private static object[] Campos(Refeicao r)
