@@ -33,13 +33,12 @@ namespace QuabeLor.Forms
         {
             Commands = new MioCommands(this);
             Shortcuts = new MioShortcuts(Commands);
-            TranslatorActive1 = true;
         }
 
         public MioCommands Commands { get; private set; }
         public MioShortcuts Shortcuts { get; private set; }
 
-        /// <summary>Whether the form's controls go through FormsTranslator when it loads.</summary>
+        /// <summary>Whether the framework translates the form's texts: none here, Portuguese being the only language.</summary>
         public bool TranslatorActive1 { get; set; }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -164,8 +163,7 @@ namespace QuabeLor.Forms
     public enum MsgTipo
     {
         Error = MessageBoxIcon.Error,
-        Exclamation = MessageBoxIcon.Exclamation,
-        Information = MessageBoxIcon.Information
+        Exclamation = MessageBoxIcon.Exclamation
     }
 
     public static class MsgBox
