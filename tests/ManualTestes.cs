@@ -124,6 +124,13 @@ namespace Refeitório.Tests
             {
                 OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x - 5, y - 5, 0));
             }
+
+            public void Pintar()
+            {
+                using (var b = new System.Drawing.Bitmap(Width, Height))
+                using (var gr = System.Drawing.Graphics.FromImage(b))
+                    OnPaint(new PaintEventArgs(gr, ClientRectangle));
+            }
         }
 
         [Fact]
@@ -146,6 +153,34 @@ namespace Refeitório.Tests
             Assert.Equal(2, g.SelectedRowIndex);
             g.Toque(150, 80);
             Assert.Equal(1, g.SelectedRowIndex);
+
+            g.Rows.Add(10);
+            g.ClearSelection();
+            g.Pintar();
+            f.Close();
+        }
+
+        private class GrelhaRolante : Gridx2
+        {
+            public void RolarParaCima()
+            {
+                OnScroll(new ScrollEventArgs(ScrollEventType.SmallDecrement, 92, 46, ScrollOrientation.VerticalScroll));
+            }
+        }
+
+        [Fact]
+        public void ScrollingUpPullsTheSelectionToTheLastRowInView()
+        {
+            GrelhaRolante g = new GrelhaRolante { Size = new System.Drawing.Size(300, 300) };
+            g.AddCol("c", Gridx2.Align.Left);
+            g.Rows.Add(20);
+            Form f = new Form { ClientSize = new System.Drawing.Size(400, 400) };
+            f.Controls.Add(g);
+            f.Show();
+            g.ForceSelection(0);
+            g.FirstDisplayedScrollingRowIndex = 15;
+            g.RolarParaCima();
+            Assert.Equal(19, g.SelectedRowIndex);
             f.Close();
         }
     }

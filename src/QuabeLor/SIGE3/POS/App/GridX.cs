@@ -136,10 +136,10 @@ namespace QuabeLor.SIGE3.POS.App
         /// </summary>
         public void ForceSelection(int indexrow)
         {
-            clicou_rato = true;
-
             if (indexrow < 0)
                 return;
+
+            clicou_rato = true;
 
             if (this.Rows.Count > indexrow)
                 this.Rows[indexrow].Selected = true;
@@ -191,7 +191,7 @@ namespace QuabeLor.SIGE3.POS.App
             // Double buffering is switched on at paint time; the gray fill below shows through
             // wherever the base grid paints nothing.
             this.DoubleBuffered = true;
-            e.Graphics.FillRectangle(new SolidBrush(Color.Gray), 0, 0, this.Width, this.Height);
+            e.Graphics.FillRectangle(Brushes.Gray, 0, 0, this.Width, this.Height);
             base.OnPaint(e);
             // The arrows are drawn after base.OnPaint so they sit over the cells.
             mostra_informacao_scroll(e.Graphics);
@@ -315,7 +315,8 @@ namespace QuabeLor.SIGE3.POS.App
 
         private void inicializa_timer_scroll()
         {
-            timer_scroll = new Timer();
+            components = new System.ComponentModel.Container();
+            timer_scroll = new Timer(components);
             timer_scroll.Interval = 200;
             timer_scroll.Tick += new EventHandler(timer_scroll_Tick);
             _timer_em_uso = false;
@@ -446,8 +447,8 @@ namespace QuabeLor.SIGE3.POS.App
             switch (seta)
             {
                 case setas_informacao.up:
-                    // Assumes a selected row exists; with rows but no selection this throws.
-                    if (this.SelectedRows[0].Index == 0)
+                    // With no selected row both arrows are drawn.
+                    if (this.SelectedRowIndex == 0)
                         return;
 
                     pos_y = this.ColumnHeadersHeight + tamanho;
@@ -473,10 +474,11 @@ namespace QuabeLor.SIGE3.POS.App
                 case setas_informacao.down:
                     // On the last row no down arrow is drawn; the partial row at the bottom is
                     // painted over in the cell background color instead.
-                    if (this.SelectedRows[0].Index == this.Rows.Count - 1)
+                    if (this.SelectedRowIndex == this.Rows.Count - 1)
                     {
                         _arrowBackColor = new SolidBrush(Color.FromArgb(64, 64, 64));
                         gr.FillRectangle(_arrowBackColor, 0, this.Height - GetYValue(), this.Width, GetYValue());
+                        _arrowBackColor.Dispose();
                         return;
                     }
 
@@ -560,8 +562,10 @@ namespace QuabeLor.SIGE3.POS.App
                     voltar[1] = new PointF((float)(this.Width - size_pos_x), (float)((this.Height / 2) - size_pos_y + soma));
                     voltar[2] = new PointF((float)((this.Width) / 2), (float)(size_pos_y + 2 * soma));
                     tringulo = voltar;
-                    e.FillPolygon(new SolidBrush(Color.FromArgb(_transparencia_setas, _backColor)), tringulo);
-                    e.DrawPolygon(new Pen(new SolidBrush(_ArrowsBackColor), 1), tringulo);
+                    using (SolidBrush fundo = new SolidBrush(Color.FromArgb(_transparencia_setas, _backColor)))
+                        e.FillPolygon(fundo, tringulo);
+                    using (Pen contorno = new Pen(_ArrowsBackColor, 1))
+                        e.DrawPolygon(contorno, tringulo);
                 
                     _backColor = ((bateu_em_baixo == true) ? Color.Gray : _ArrowsBackColor);
                     PointF[] avanca = new PointF[3];
@@ -569,8 +573,10 @@ namespace QuabeLor.SIGE3.POS.App
                     avanca[1] = new PointF((float)(this.Width - size_pos_x), (float)((this.Height / 2) + size_pos_y + soma));
                     avanca[2] = new PointF((float)((this.Width) / 2), (float)(this.Height - size_pos_y));
                     tringulo = avanca;
-                    e.FillPolygon(new SolidBrush(Color.FromArgb(_transparencia_setas, _backColor)), tringulo);
-                    e.DrawPolygon(new Pen(new SolidBrush(_ArrowsBackColor), 1), tringulo);
+                    using (SolidBrush fundo = new SolidBrush(Color.FromArgb(_transparencia_setas, _backColor)))
+                        e.FillPolygon(fundo, tringulo);
+                    using (Pen contorno = new Pen(_ArrowsBackColor, 1))
+                        e.DrawPolygon(contorno, tringulo);
 
                     // Hit areas for move_cursor are rebuilt on each paint from the current size,
                     // so they always match what was last drawn.

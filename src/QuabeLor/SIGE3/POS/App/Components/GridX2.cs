@@ -62,15 +62,15 @@ namespace QuabeLor.SIGE3.POS.App.Components
                 if (Rows.Count > 0)
                 {
                     int rowdisp = DisplayedRowCount(false);
-                    int rowfirstdisp = FirstDisplayedCell.RowIndex;
+                    // Mono leaves FirstDisplayedCell null when the grid scrolls.
+                    int rowfirstdisp = FirstDisplayedScrollingRowIndex;
                     if (SelectedRowIndex > rowfirstdisp && SelectedRowIndex < rowdisp + rowfirstdisp)
                         return;
 
                     if (e.OldValue > e.NewValue)
                     {
-                        // First row past the visible block. This index can equal Rows.Count when
-                        // the grid is scrolled to the end.
-                        int i = rowdisp + rowfirstdisp;
+                        // Last row of the visible block.
+                        int i = rowdisp + rowfirstdisp - 1;
                         Rows[i].Selected = true;
                     }
                     else
