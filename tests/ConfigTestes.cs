@@ -46,6 +46,7 @@ namespace Refeitório.Tests
         {
             Db.Refeitorio.Params.SemMarcacao = true;
             form.CartaoLido(2001);
+            form.stats.Refresh();
             Assert.Equal(new object[] { "Almoço", 1, 1, 0, 0 }, MainTestes.Linha(grid, 2));
 
             bool recusado = false;

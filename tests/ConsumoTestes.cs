@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using QuabeLor.Business.Produtos.Refeicoes;
 using QuabeLor.Business.Refeicoes;
@@ -80,6 +82,22 @@ namespace Refeitório.Tests
 
             Db.Produtos.RemoveAll(p => p.Periodo == Periodos.Almoco);
             Assert.Equal(RefeicaoConsumoResult.Results.Senha_nao_encontrada, RegraConsumo.Verificar(Db.Utilizadores[6], Sige3AppBase.Now, Periodos.Almoco).Result);
+        }
+
+        [Fact]
+        public void StatisticsReloadGoesOnAfterAFailedReload()
+        {
+            const BindingFlags privado = BindingFlags.NonPublic | BindingFlags.Instance;
+            System.Timers.Timer tmr = null;
+            for (int i = 0; i < 50 && tmr == null; i++)
+            {
+                Thread.Sleep(100);
+                tmr = (System.Timers.Timer)typeof(MainEstatisticas).GetField("tmrstat", privado).GetValue(form.stats);
+            }
+            Db.Produtos.Clear();
+            MethodInfo elapsed = typeof(MainEstatisticas).GetMethod("tmrstat_Elapsed", privado);
+            Assert.Throws<TargetInvocationException>(() => elapsed.Invoke(form.stats, new object[] { tmr, null }));
+            Assert.True(tmr.Enabled);
         }
 
         [Fact]

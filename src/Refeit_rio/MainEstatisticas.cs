@@ -10,6 +10,7 @@ using QuabeLor.Business.SIGE3.Refeitorio;
 using QuabeLor.Data.Sige3;
 using QuabeLor.Business.Produtos;
 using QuabeLor.Business.Utilizadores;
+using QuabeLor.Types.Enums2;
 
 namespace Refeitório
 {
@@ -43,6 +44,8 @@ namespace Refeitório
         private delegate void RefreshDelegate();
 
         List<long> _usersConsumidaSemMarcacao = new List<long>();
+        private DateTime _dia;
+        private Periodos _periodo;
 
         /// <summary>
         /// Lista de consumos sem marcação
@@ -62,6 +65,7 @@ namespace Refeitório
         {
             // First load runs synchronously on the caller's thread before the timer thread starts.
             Refresh();
+            _exit = false;
             tstat = new Thread(StartStats);
             tstat.Start();
         }
@@ -77,7 +81,6 @@ namespace Refeitório
         /// </summary>
         private void StartStats()
         {
-            _exit = false;
             tmrstat = new System.Timers.Timer(30000);
             tmrstat.Elapsed += new ElapsedEventHandler(tmrstat_Elapsed);
             tmrstat.Enabled = true;
@@ -90,12 +93,18 @@ namespace Refeitório
         private void tmrstat_Elapsed(object sender, ElapsedEventArgs e)
         {
             // The timer is stopped while the refresh runs so slow refreshes cannot overlap; Invoke
-            // blocks until the UI thread has finished.
+            // blocks until the UI thread has finished. A failed refresh still restarts it.
             tmrstat.Enabled = false;
-            if (_grid.InvokeRequired)
-                _grid.Invoke(new RefreshDelegate(this.Refresh));
-            else Refresh();
-            tmrstat.Enabled = true;
+            try
+            {
+                if (_grid.InvokeRequired)
+                    _grid.Invoke(new RefreshDelegate(this.Refresh));
+                else Refresh();
+            }
+            finally
+            {
+                tmrstat.Enabled = !_exit;
+            }
         }
 
         public void Refresh()
@@ -106,10 +115,15 @@ namespace Refeitório
 
             es2l = new Estatisticas2List(res2l, true);
 
-            // A reload forgets who ate without a booking and the unbooked dish counts, so these
-            // only cover the current 30-second window.
-            _usersConsumidaSemMarcacao.Clear();
-            _semMarcacaoList.Clear();
+            // Who ate without a booking and the unbooked dish counts are kept until the day or
+            // the period changes.
+            if (d != _dia || _parent.Periodo != _periodo)
+            {
+                _usersConsumidaSemMarcacao.Clear();
+                _semMarcacaoList.Clear();
+                _dia = d;
+                _periodo = _parent.Periodo;
+            }
 
             GridRefresh();
         }

@@ -56,10 +56,12 @@ namespace Refeitório
         /// </summary>
         public static void ShowError(String msg, System.Exception ex)
         {
-            frmError frm = new frmError();
-            frm.WriteError(msg, ex);
+            using (frmError frm = new frmError())
+            {
+                frm.WriteError(msg, ex);
 
-            frm.ShowDialog();
+                frm.ShowDialog();
+            }
         }
 
         private void frmError_Shown(object sender, EventArgs e)

@@ -62,11 +62,13 @@ namespace Refeitório
 
         public static List<RefeicaoMultiploConsumo> Run(RefeicaoList listaRefeicao)
         {
-            frmMultiploConsumo form = new frmMultiploConsumo(listaRefeicao);
-            form.ShowDialog();
-            // The list is filled only by Ok. After cancel or closing the window, it is still the
-            // empty list set at construction.
-            return form._listaRefeicoesParaConsumo;
+            using (frmMultiploConsumo form = new frmMultiploConsumo(listaRefeicao))
+            {
+                form.ShowDialog();
+                // The list is filled only by Ok. After cancel or closing the window, it is still the
+                // empty list set at construction.
+                return form._listaRefeicoesParaConsumo;
+            }
         }
 
         private void Ok(object sender, object tag)

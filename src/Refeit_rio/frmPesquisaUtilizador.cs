@@ -395,8 +395,8 @@ namespace Refeitório
 
         public static void Run()
         {
-            frmPesquisaUtilizador frm = new frmPesquisaUtilizador();
-            frm.ShowDialog();
+            using (frmPesquisaUtilizador frm = new frmPesquisaUtilizador())
+                frm.ShowDialog();
         }
 
         #endregion

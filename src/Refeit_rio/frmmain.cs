@@ -23,7 +23,7 @@ namespace Refeitório
     public partial class frmmain : FormMioBase
     {
         public static frmmain Main;
-        private MainEstatisticas stats;
+        internal MainEstatisticas stats;
         private string cartao = "";
 
         public frmmain()

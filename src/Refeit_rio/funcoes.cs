@@ -18,8 +18,7 @@ namespace Refeitório
         public static string hoje_extenso()
         {
             DateTime d = System.DateTime.Today;
-            // DayOfWeek gives the enum name and Month gives a number, not a month name.
-            return d.DayOfWeek + ", " + d.Day + " " + d.Month + ", " + d.Year;
+            return d.ToString("dddd, d 'de' MMMM 'de' yyyy", new System.Globalization.CultureInfo("pt-PT"));
         }
 
         /// <summary>
@@ -28,14 +27,16 @@ namespace Refeitório
         /// </summary>
         public static Utilizador LeituraManual(ref Utilizador ut)
         {
-            manual frm = new manual();
-            // Controls are translated before the dialog is shown.
-            QuabeLor.Forms.FormBases.FormsTranslator.TranslateControls(frm);
+            using (manual frm = new manual())
+            {
+                // Controls are translated before the dialog is shown.
+                QuabeLor.Forms.FormBases.FormsTranslator.TranslateControls(frm);
 
-            // Null unless the dialog returned OK. Even on OK the returned user can be null.
-            if (frm.ShowDialog() == DialogResult.OK)
-                return frm.ut;
-            return null;
+                // Null unless the dialog returned OK. Even on OK the returned user can be null.
+                if (frm.ShowDialog() == DialogResult.OK)
+                    return frm.ut;
+                return null;
+            }
         }
     }
 

@@ -266,10 +266,10 @@ namespace Refeitório
 
 		private void Pesquisa()
 		{        
-			frmPesquisaUtilizador frm = new frmPesquisaUtilizador();
-			// The search dialog's result becomes this form's result, and the user is read from its
-			// static field.
-			this.DialogResult = frm.ShowDialog();
+			using (frmPesquisaUtilizador frm = new frmPesquisaUtilizador())
+				// The search dialog's result becomes this form's result, and the user is read from
+				// its static field.
+				this.DialogResult = frm.ShowDialog();
             this.ut = frmPesquisaUtilizador.ut;
             
 			this.Close();
