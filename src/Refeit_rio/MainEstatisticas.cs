@@ -110,19 +110,20 @@ namespace Refeitório
         public void Refresh()
         {
             DateTime d = Sige3AppBase.Now.Date;
+            Periodos periodo = _parent.Periodo;
             RefeicaoEstatisticas2List res2l = new RefeicaoEstatisticas2List(Sige3AppBase.Database);
-            res2l.SelectByDia(d, _parent.Periodo);
+            res2l.SelectByDia(d, periodo);
 
             es2l = new Estatisticas2List(res2l, true);
 
             // Who ate without a booking and the unbooked dish counts are kept until the day or
             // the period changes.
-            if (d != _dia || _parent.Periodo != _periodo)
+            if (d != _dia || periodo != _periodo)
             {
                 _usersConsumidaSemMarcacao.Clear();
                 _semMarcacaoList.Clear();
                 _dia = d;
-                _periodo = _parent.Periodo;
+                _periodo = periodo;
             }
 
             GridRefresh();
