@@ -88,19 +88,19 @@ namespace Refeitório
 		private void manual_KeyDown(object sender, KeyEventArgs e)
 		{
 			// Backspace only acts on non-empty text; Substring with length -1 would throw.
-			if(e.KeyValue ==8 && texto.Length > 0){
+			if(e.KeyCode == Keys.Back && texto.Length > 0){
 				Texto = texto.Substring(0, texto.Length-1);
-			}else if(e.KeyValue == 27){//esc
+			}else if(e.KeyCode == Keys.Escape){
 				Cancela();
-			}else if (e.KeyValue == 13){//enter
+			}else if (e.KeyCode == Keys.Enter){
 				Confirma();
-			}else if (e.KeyValue == 46){ //delete
+			}else if (e.KeyCode == Keys.Delete){
 				Texto = "";
-			}else if (e.KeyValue == 118){//F7
+			}else if (e.KeyCode == Keys.F7){
 				Pesquisa();
 			}
-            else if (e.KeyValue == 116)
-            {//F5
+            else if (e.KeyCode == Keys.F5)
+            {
                 MudaTipoPesquisa();
             }
 

@@ -29,9 +29,8 @@ namespace Refeitório
 
         private void quickhelp_KeyDown(object sender, KeyEventArgs e)
         {
-            // KeyValue 27 is Escape. KeyPreview is set on the form, so this sees the key before
-            // the focused label does.
-            if (e.KeyValue == 27) Close();
+            // KeyPreview is set on the form, so this sees the key before the focused label does.
+            if (e.KeyCode == Keys.Escape) Close();
         }
     }
 }

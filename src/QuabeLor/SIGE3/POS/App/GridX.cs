@@ -62,12 +62,12 @@ namespace QuabeLor.SIGE3.POS.App
         }
 
         /// <summary>
-        /// Enter (key value 13) is not handled by the grid, so it does not move the selection to
-        /// the next row and the key is left to the host form.
+        /// Enter is not handled by the grid, so it does not move the selection to the next row and
+        /// the key is left to the host form.
         /// </summary>
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            if (e.KeyValue == (char)13)
+            if (e.KeyCode == Keys.Enter)
                 return false;
 
             return base.ProcessDataGridViewKey(e);
