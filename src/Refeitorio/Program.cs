@@ -41,7 +41,7 @@ namespace Refeitório
 
         public Form GetFormLogin()
         {
-            return new frmLogin(QuabeLor.Types.Enums2.AplicacaoTipos.Refeitório);
+            return new frmLogin(AplicacaoTipos.Refeitório);
         }
 
         public override int Aplicacao

@@ -43,7 +43,7 @@ namespace Refeitório
             this.gridRefeicoes.AddCol(MioResources.Marcadas, Gridx2.Align.Right, 40);
             this.gridRefeicoes.AddCol(MioResources.Para_consumo, Gridx2.Align.Right, 40);
 
-            foreach (QuabeLor.Business.Produtos.Refeicoes.Refeicao r in this.rl)
+            foreach (Refeicao r in this.rl)
             {
                 // Only meals with a positive balance get a row. Both count columns start at that
                 // balance, so every available meal is preselected in full. For example, a balance
@@ -73,7 +73,6 @@ namespace Refeitório
 
         private void Ok(object sender, object tag)
         {
-            RefeicaoMultiploConsumo riew = new RefeicaoMultiploConsumo();
             for (int i = 0; i < this.gridRefeicoes.RowCount; i++)
             {
                 Int32 qPara = (Int32)this.gridRefeicoes[MioResources.Para_consumo, i].Value;
@@ -82,8 +81,7 @@ namespace Refeitório
                 // the same as cancel.
                 if (qPara > 0)
                 {
-                    riew = new RefeicaoMultiploConsumo((Refeicao)this.gridRefeicoes[MioResources.Obj, i].Value, qPara);
-                    _listaRefeicoesParaConsumo.Add(riew);
+                    _listaRefeicoesParaConsumo.Add(new RefeicaoMultiploConsumo((Refeicao)this.gridRefeicoes[MioResources.Obj, i].Value, qPara));
                 }
             }
             this.Close();

@@ -439,9 +439,8 @@ namespace QuabeLor.SIGE3.POS.App
             int pos_x = 10;
             int pos_y = 5;
             int tamanho = 5;
-            PointF[] triangulo;
-            SolidBrush _arrowBackColor;
-            SolidBrush _ArrowsBackColor1;
+            SolidBrush fundo;
+            SolidBrush pincel;
             Pen cor_contorno;
 
             switch (seta)
@@ -454,20 +453,19 @@ namespace QuabeLor.SIGE3.POS.App
                     pos_y = this.ColumnHeadersHeight + tamanho;
 
                     PointF[] setaup = new PointF[3];
-                    setaup[0] = new PointF((float)(pos_x - tamanho), (float)(pos_y + tamanho));
-                    setaup[1] = new PointF((float)(pos_x + tamanho), (float)(pos_y + tamanho));
-                    setaup[2] = new PointF((float)pos_x, (float)(pos_y));
-                    triangulo = setaup;
+                    setaup[0] = new PointF(pos_x - tamanho, pos_y + tamanho);
+                    setaup[1] = new PointF(pos_x + tamanho, pos_y + tamanho);
+                    setaup[2] = new PointF(pos_x, pos_y);
 
-                    _arrowBackColor = new SolidBrush(Color.FromArgb(200, _ArrowsBackColor));
-                    _ArrowsBackColor1 = new SolidBrush(_ArrowsBackColor);
-                    cor_contorno = new Pen(_ArrowsBackColor1, (float)1);
+                    fundo = new SolidBrush(Color.FromArgb(200, _ArrowsBackColor));
+                    pincel = new SolidBrush(_ArrowsBackColor);
+                    cor_contorno = new Pen(pincel, 1);
 
-                    gr.FillPolygon(_arrowBackColor, triangulo);
-                    gr.DrawPolygon(cor_contorno, triangulo);
+                    gr.FillPolygon(fundo, setaup);
+                    gr.DrawPolygon(cor_contorno, setaup);
 
-                    _arrowBackColor.Dispose();
-                    _ArrowsBackColor1.Dispose();
+                    fundo.Dispose();
+                    pincel.Dispose();
                     cor_contorno.Dispose();
 
                     break;
@@ -476,29 +474,28 @@ namespace QuabeLor.SIGE3.POS.App
                     // painted over in the cell background color instead.
                     if (this.SelectedRowIndex == this.Rows.Count - 1)
                     {
-                        _arrowBackColor = new SolidBrush(Color.FromArgb(64, 64, 64));
-                        gr.FillRectangle(_arrowBackColor, 0, this.Height - GetYValue(), this.Width, GetYValue());
-                        _arrowBackColor.Dispose();
+                        fundo = new SolidBrush(Color.FromArgb(64, 64, 64));
+                        gr.FillRectangle(fundo, 0, this.Height - GetYValue(), this.Width, GetYValue());
+                        fundo.Dispose();
                         return;
                     }
 
                     pos_y = this.Height - (2 * tamanho);
 
                     PointF[] setadown = new PointF[3];
-                    setadown[0] = new PointF((float)(pos_x - tamanho), (float)(pos_y - tamanho));
-                    setadown[1] = new PointF((float)(pos_x + tamanho), (float)(pos_y - tamanho));
-                    setadown[2] = new PointF((float)pos_x, (float)(pos_y));
-                    triangulo = setadown;
+                    setadown[0] = new PointF(pos_x - tamanho, pos_y - tamanho);
+                    setadown[1] = new PointF(pos_x + tamanho, pos_y - tamanho);
+                    setadown[2] = new PointF(pos_x, pos_y);
 
-                    _arrowBackColor = new SolidBrush(Color.FromArgb(200, _ArrowsBackColor));
-                    _ArrowsBackColor1 = new SolidBrush(_ArrowsBackColor);
-                    cor_contorno = new Pen(_ArrowsBackColor1, (float)1);
+                    fundo = new SolidBrush(Color.FromArgb(200, _ArrowsBackColor));
+                    pincel = new SolidBrush(_ArrowsBackColor);
+                    cor_contorno = new Pen(pincel, 1);
 
-                    gr.FillPolygon(_arrowBackColor, triangulo);
-                    gr.DrawPolygon(cor_contorno, triangulo);
+                    gr.FillPolygon(fundo, setadown);
+                    gr.DrawPolygon(cor_contorno, setadown);
 
-                    _arrowBackColor.Dispose();
-                    _ArrowsBackColor1.Dispose();
+                    fundo.Dispose();
+                    pincel.Dispose();
                     cor_contorno.Dispose();
 
                     break;
@@ -512,9 +509,7 @@ namespace QuabeLor.SIGE3.POS.App
         /// </summary>
         private int GetYValue()
         {
-            int v = 0;
-            
-            v = this.Height - ColumnHeadersHeight;
+            int v = this.Height - ColumnHeadersHeight;
             if (v <= 0)
                 return 0;
             while (v - 35 > 0)
@@ -550,33 +545,29 @@ namespace QuabeLor.SIGE3.POS.App
             {
                 if(scroll_visiveis == scrolls_visible.vertical || scroll_visiveis == scrolls_visible.ambas)
                 {
-                    Color _backColor = ((bateu_em_cima == true) ? Color.Gray : _ArrowsBackColor);
-                
-                    PointF[] tringulo;
+                    Color _backColor = (bateu_em_cima ? Color.Gray : _ArrowsBackColor);
                 
                     PointF[] voltar = new PointF[3];
                     // Up triangle: its base lies 20 px above mid-height (shifted by soma) and its
                     // apex is below the header. The down triangle mirrors it towards the bottom
                     // edge.
-                    voltar[0] = new PointF((float)size_pos_x, (float)((this.Height / 2) - size_pos_y + soma));
-                    voltar[1] = new PointF((float)(this.Width - size_pos_x), (float)((this.Height / 2) - size_pos_y + soma));
-                    voltar[2] = new PointF((float)((this.Width) / 2), (float)(size_pos_y + 2 * soma));
-                    tringulo = voltar;
+                    voltar[0] = new PointF(size_pos_x, (this.Height / 2) - size_pos_y + soma);
+                    voltar[1] = new PointF(this.Width - size_pos_x, (this.Height / 2) - size_pos_y + soma);
+                    voltar[2] = new PointF(this.Width / 2, size_pos_y + 2 * soma);
                     using (SolidBrush fundo = new SolidBrush(Color.FromArgb(_transparencia_setas, _backColor)))
-                        e.FillPolygon(fundo, tringulo);
+                        e.FillPolygon(fundo, voltar);
                     using (Pen contorno = new Pen(_ArrowsBackColor, 1))
-                        e.DrawPolygon(contorno, tringulo);
+                        e.DrawPolygon(contorno, voltar);
                 
-                    _backColor = ((bateu_em_baixo == true) ? Color.Gray : _ArrowsBackColor);
+                    _backColor = (bateu_em_baixo ? Color.Gray : _ArrowsBackColor);
                     PointF[] avanca = new PointF[3];
-                    avanca[0] = new PointF((float)size_pos_x, (float)((this.Height / 2) + size_pos_y + soma));
-                    avanca[1] = new PointF((float)(this.Width - size_pos_x), (float)((this.Height / 2) + size_pos_y + soma));
-                    avanca[2] = new PointF((float)((this.Width) / 2), (float)(this.Height - size_pos_y));
-                    tringulo = avanca;
+                    avanca[0] = new PointF(size_pos_x, (this.Height / 2) + size_pos_y + soma);
+                    avanca[1] = new PointF(this.Width - size_pos_x, (this.Height / 2) + size_pos_y + soma);
+                    avanca[2] = new PointF(this.Width / 2, this.Height - size_pos_y);
                     using (SolidBrush fundo = new SolidBrush(Color.FromArgb(_transparencia_setas, _backColor)))
-                        e.FillPolygon(fundo, tringulo);
+                        e.FillPolygon(fundo, avanca);
                     using (Pen contorno = new Pen(_ArrowsBackColor, 1))
-                        e.DrawPolygon(contorno, tringulo);
+                        e.DrawPolygon(contorno, avanca);
 
                     // Hit areas for move_cursor are rebuilt on each paint from the current size,
                     // so they always match what was last drawn.

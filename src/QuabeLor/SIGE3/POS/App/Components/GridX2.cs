@@ -109,12 +109,12 @@ namespace QuabeLor.SIGE3.POS.App.Components
 
         public void AddCol(string texto, bool visible, Align align, int width)
         {
-            this.Columns.Add((DataGridViewColumn)NewCol(texto, visible, width, align));
+            this.Columns.Add(NewCol(texto, visible, width, align));
         }
 
         public void AddCol(string texto, string PropName, bool visible, Align align, int width)
         {
-            this.Columns.Add((DataGridViewColumn)NewCol(texto, PropName, visible, width, align));
+            this.Columns.Add(NewCol(texto, PropName, visible, width, align));
         }
 
         private DataGridViewTextBoxColumn NewCol(string texto, bool visible, int width, Align align)
