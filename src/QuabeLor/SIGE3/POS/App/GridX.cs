@@ -439,9 +439,6 @@ namespace QuabeLor.SIGE3.POS.App
             int pos_x = 10;
             int pos_y = 5;
             int tamanho = 5;
-            SolidBrush fundo;
-            SolidBrush pincel;
-            Pen cor_contorno;
 
             switch (seta)
             {
@@ -457,16 +454,10 @@ namespace QuabeLor.SIGE3.POS.App
                     setaup[1] = new PointF(pos_x + tamanho, pos_y + tamanho);
                     setaup[2] = new PointF(pos_x, pos_y);
 
-                    fundo = new SolidBrush(Color.FromArgb(200, _ArrowsBackColor));
-                    pincel = new SolidBrush(_ArrowsBackColor);
-                    cor_contorno = new Pen(pincel, 1);
-
-                    gr.FillPolygon(fundo, setaup);
-                    gr.DrawPolygon(cor_contorno, setaup);
-
-                    fundo.Dispose();
-                    pincel.Dispose();
-                    cor_contorno.Dispose();
+                    using (SolidBrush fundo = new SolidBrush(Color.FromArgb(200, _ArrowsBackColor)))
+                        gr.FillPolygon(fundo, setaup);
+                    using (Pen contorno = new Pen(_ArrowsBackColor, 1))
+                        gr.DrawPolygon(contorno, setaup);
 
                     break;
                 case setas_informacao.down:
@@ -474,9 +465,8 @@ namespace QuabeLor.SIGE3.POS.App
                     // painted over in the cell background color instead.
                     if (this.SelectedRowIndex == this.Rows.Count - 1)
                     {
-                        fundo = new SolidBrush(Color.FromArgb(64, 64, 64));
-                        gr.FillRectangle(fundo, 0, this.Height - GetYValue(), this.Width, GetYValue());
-                        fundo.Dispose();
+                        using (SolidBrush fundo = new SolidBrush(Color.FromArgb(64, 64, 64)))
+                            gr.FillRectangle(fundo, 0, this.Height - GetYValue(), this.Width, GetYValue());
                         return;
                     }
 
@@ -487,16 +477,10 @@ namespace QuabeLor.SIGE3.POS.App
                     setadown[1] = new PointF(pos_x + tamanho, pos_y - tamanho);
                     setadown[2] = new PointF(pos_x, pos_y);
 
-                    fundo = new SolidBrush(Color.FromArgb(200, _ArrowsBackColor));
-                    pincel = new SolidBrush(_ArrowsBackColor);
-                    cor_contorno = new Pen(pincel, 1);
-
-                    gr.FillPolygon(fundo, setadown);
-                    gr.DrawPolygon(cor_contorno, setadown);
-
-                    fundo.Dispose();
-                    pincel.Dispose();
-                    cor_contorno.Dispose();
+                    using (SolidBrush fundo = new SolidBrush(Color.FromArgb(200, _ArrowsBackColor)))
+                        gr.FillPolygon(fundo, setadown);
+                    using (Pen contorno = new Pen(_ArrowsBackColor, 1))
+                        gr.DrawPolygon(contorno, setadown);
 
                     break;
             }
